@@ -1184,6 +1184,8 @@ namespace AxVisOcx {
     
     public delegate void EVisOcx_BeforeSelectionDeleteEventHandler(object sender, EVisOcx_BeforeSelectionDeleteEvent e);
     
+    public delegate void EVisOcx_RunModeEnteredEventHandler(object sender, EVisOcx_RunModeEnteredEvent e);
+    
     public delegate void EVisOcx_DesignModeEnteredEventHandler(object sender, EVisOcx_DesignModeEnteredEvent e);
     
     public delegate void EVisOcx_BeforeDocumentSaveEventHandler(object sender, EVisOcx_BeforeDocumentSaveEvent e);
