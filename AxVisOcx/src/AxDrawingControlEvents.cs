@@ -905,14 +905,12 @@ namespace AxVisOcx {
         }
         
         /// <summary>
-        /// Returns the bool from RaiseOnQueryCancelDocumentClose unchanged, through the local x.
-        /// The event object is not read after the call, so the only answer the caller gets is that
-        /// return value.
+        /// Returns the bool from RaiseOnQueryCancelDocumentClose unchanged. The event object is
+        /// not read after the call, so the only answer the caller gets is that return value.
         /// </summary>
         public virtual bool QueryCancelDocumentClose(Visio.Document doc) {
             EVisOcx_QueryCancelDocumentCloseEvent e = new EVisOcx_QueryCancelDocumentCloseEvent(doc);
-            bool x = this.parent.RaiseOnQueryCancelDocumentClose(this.parent, e);
-            return x;
+            return this.parent.RaiseOnQueryCancelDocumentClose(this.parent, e);
         }
         
         /// <summary>
@@ -928,8 +926,7 @@ namespace AxVisOcx {
         /// </summary>
         public virtual bool QueryCancelStyleDelete(Visio.Style style) {
             EVisOcx_QueryCancelStyleDeleteEvent e = new EVisOcx_QueryCancelStyleDeleteEvent(style);
-            bool x = this.parent.RaiseOnQueryCancelStyleDelete(this.parent, e);
-            return x;
+            return this.parent.RaiseOnQueryCancelStyleDelete(this.parent, e);
         }
         
         public virtual void StyleDeleteCanceled(Visio.Style style) {
@@ -942,8 +939,7 @@ namespace AxVisOcx {
         /// </summary>
         public virtual bool QueryCancelMasterDelete(Visio.Master master) {
             EVisOcx_QueryCancelMasterDeleteEvent e = new EVisOcx_QueryCancelMasterDeleteEvent(master);
-            bool x = this.parent.RaiseOnQueryCancelMasterDelete(this.parent, e);
-            return x;
+            return this.parent.RaiseOnQueryCancelMasterDelete(this.parent, e);
         }
         
         public virtual void MasterDeleteCanceled(Visio.Master master) {
@@ -956,8 +952,7 @@ namespace AxVisOcx {
         /// </summary>
         public virtual bool QueryCancelPageDelete(Visio.Page page) {
             EVisOcx_QueryCancelPageDeleteEvent e = new EVisOcx_QueryCancelPageDeleteEvent(page);
-            bool x = this.parent.RaiseOnQueryCancelPageDelete(this.parent, e);
-            return x;
+            return this.parent.RaiseOnQueryCancelPageDelete(this.parent, e);
         }
         
         public virtual void PageDeleteCanceled(Visio.Page page) {
@@ -988,8 +983,7 @@ namespace AxVisOcx {
         /// </summary>
         public virtual bool QueryCancelSelectionDelete(Visio.Selection selection) {
             EVisOcx_QueryCancelSelectionDeleteEvent e = new EVisOcx_QueryCancelSelectionDeleteEvent(selection);
-            bool x = this.parent.RaiseOnQueryCancelSelectionDelete(this.parent, e);
-            return x;
+            return this.parent.RaiseOnQueryCancelSelectionDelete(this.parent, e);
         }
         
         public virtual void SelectionDeleteCanceled(Visio.Selection selection) {
@@ -1002,8 +996,7 @@ namespace AxVisOcx {
         /// </summary>
         public virtual bool QueryCancelUngroup(Visio.Selection selection) {
             EVisOcx_QueryCancelUngroupEvent e = new EVisOcx_QueryCancelUngroupEvent(selection);
-            bool x = this.parent.RaiseOnQueryCancelUngroup(this.parent, e);
-            return x;
+            return this.parent.RaiseOnQueryCancelUngroup(this.parent, e);
         }
         
         public virtual void UngroupCanceled(Visio.Selection selection) {
@@ -1017,8 +1010,7 @@ namespace AxVisOcx {
         /// </summary>
         public virtual bool QueryCancelConvertToGroup(Visio.Selection selection) {
             EVisOcx_QueryCancelConvertToGroupEvent e = new EVisOcx_QueryCancelConvertToGroupEvent(selection);
-            bool x = this.parent.RaiseOnQueryCancelConvertToGroup(this.parent, e);
-            return x;
+            return this.parent.RaiseOnQueryCancelConvertToGroup(this.parent, e);
         }
         
         public virtual void ConvertToGroupCanceled(Visio.Selection selection) {
@@ -1075,8 +1067,7 @@ namespace AxVisOcx {
         /// </summary>
         public virtual bool QueryCancelWindowClose(Visio.Window window) {
             EVisOcx_QueryCancelWindowCloseEvent e = new EVisOcx_QueryCancelWindowCloseEvent(window);
-            bool x = this.parent.RaiseOnQueryCancelWindowClose(this.parent, e);
-            return x;
+            return this.parent.RaiseOnQueryCancelWindowClose(this.parent, e);
         }
         
         public virtual void WindowCloseCanceled(Visio.Window window) {
@@ -1090,8 +1081,7 @@ namespace AxVisOcx {
         /// </summary>
         public virtual bool OnKeystrokeMessageForAddon(Visio.MSGWrap mSG) {
             EVisOcx_OnKeystrokeMessageForAddonEvent e = new EVisOcx_OnKeystrokeMessageForAddonEvent(mSG);
-            bool x = this.parent.RaiseOnOnKeystrokeMessageForAddon(this.parent, e);
-            return x;
+            return this.parent.RaiseOnOnKeystrokeMessageForAddon(this.parent, e);
         }
         
         /// <summary>
