@@ -26,8 +26,7 @@ namespace AxVisOcx {
         /// control's EVisOcx connection point, so that its callbacks reach this control.
         /// </summary>
         protected override void CreateSink() {
-            AxDrawingControlEventMulticaster eventMulticaster = new AxDrawingControlEventMulticaster(this);
-            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), eventMulticaster, typeof(VisOcx.EVisOcx));
+            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), new AxDrawingControlEventMulticaster(this), typeof(VisOcx.EVisOcx));
         }
         
         /// <summary>
